@@ -1,6 +1,5 @@
 #:package xunit.v3@3.2.2
 #:project ../src
-using System;
 using System.Reflection;
 using LorviRix.ZeroAdaptors.Localization.Account;
 using LorviRix.ZeroAdaptors.Localization.MultiTenancy;
